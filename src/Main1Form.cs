@@ -606,6 +606,7 @@ namespace MelteRo
             // A first row whose first column holds 3 gives 3 and opens NewMain. A non-numeric
             // first column makes Convert.ToInt32 throw.
             int count = Convert.ToInt32(cmd.ExecuteScalar());
+            conn.Close();
             if (count > 0)
             {
                 NewMain n = new NewMain();

@@ -1,6 +1,7 @@
 // Stand-in for the Jet engine (Microsoft.Jet.OLEDB.4.0), which Mono lacks: the System.Data.OleDb
 // members that the program calls, handing the work on to SQLite through Mono.Data.Sqlite. The
 // databases under src/Data are SQLite files; the password in a connection string is not read.
+using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 
@@ -9,6 +10,7 @@ namespace System.Data.OleDb
     public class OleDbConnection
     {
         internal readonly SqliteConnection Connection;
+        internal readonly List<SqliteCommand> Commands = new List<SqliteCommand>();
 
         /// <summary>
         /// The file is the connection string's Data Source, its \ read as /; a missing file is an error, as with Jet.
@@ -24,8 +26,12 @@ namespace System.Data.OleDb
             Connection.Open();
         }
 
+        /// <summary>
+        /// Lets go of the file, as Jet does; SQLite keeps it open while a command holds a prepared statement.
+        /// </summary>
         public void Close()
         {
+            Commands.ForEach(command => command.Dispose());
             Connection.Close();
         }
     }
@@ -41,6 +47,7 @@ namespace System.Data.OleDb
         {
             cmdText = Regex.Replace(cmdText, @"^\s*select\s+top\s+(\d+)\s+(.*)$", "select $2 limit $1", RegexOptions.IgnoreCase | RegexOptions.Singleline);
             command = new SqliteCommand(cmdText, connection.Connection);
+            connection.Commands.Add(command);
         }
 
         public SqliteParameterCollection Parameters
