@@ -4,7 +4,6 @@ namespace MelteRo.RalriRel
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Drawing;
-    using System.Drawing.Design;
     using System.Windows.Forms;
 
     /// <summary>
@@ -141,7 +140,7 @@ namespace MelteRo.RalriRel
 
         private void InitializeComponent()
         {
-            ComponentResourceManager resources = new ComponentResourceManager(typeof(MelteRo.RalriRel.Mainfrm));
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(Mainfrm));
             this.label2 = new Label();
             this.label1 = new Label();
             this.label3 = new Label();
@@ -153,28 +152,28 @@ namespace MelteRo.RalriRel
             this.label2.AutoSize = true;
             this.label2.BackColor = Color.Transparent;
             this.label2.Font = new Font("宋体", 15f, FontStyle.Bold, GraphicsUnit.Point, 134);
-            this.label2.Location = new Point(0x288, 20);
+            this.label2.Location = new Point(648, 20);
             this.label2.Name = "label2";
             this.label2.Size = new Size(30, 20);
-            this.label2.TabIndex = 0x11;
+            this.label2.TabIndex = 17;
             this.label2.Text = "━";
             this.label2.Click += new EventHandler(this.label2_Click);
             this.label1.AutoSize = true;
             this.label1.BackColor = Color.Transparent;
             this.label1.Font = new Font("宋体", 15f, FontStyle.Bold, GraphicsUnit.Point, 134);
-            this.label1.Location = new Point(0x2ac, 20);
+            this.label1.Location = new Point(684, 20);
             this.label1.Name = "label1";
             this.label1.Size = new Size(30, 20);
-            this.label1.TabIndex = 0x10;
+            this.label1.TabIndex = 16;
             this.label1.Text = "×";
             this.label1.Click += new EventHandler(this.label1_Click);
             this.label3.BackColor = Color.Transparent;
             this.label3.Font = new Font("宋体", 9f);
             this.label3.ForeColor = Color.White;
-            this.label3.Location = new Point(0x24, 0x19d);
+            this.label3.Location = new Point(36, 413);
             this.label3.Name = "label3";
-            this.label3.Size = new Size(0x9b, 0x17);
-            this.label3.TabIndex = 0x12;
+            this.label3.Size = new Size(155, 23);
+            this.label3.TabIndex = 18;
             this.label3.Text = "参 考 资 料";
             this.label3.TextAlign = ContentAlignment.MiddleCenter;
             this.label3.Click += new EventHandler(this.label3_Click);
@@ -183,10 +182,10 @@ namespace MelteRo.RalriRel
             this.label4.BackColor = Color.Transparent;
             this.label4.Font = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 134);
             this.label4.ForeColor = Color.White;
-            this.label4.Location = new Point(0x20, 40);
+            this.label4.Location = new Point(32, 40);
             this.label4.Name = "label4";
-            this.label4.Size = new Size(0x9b, 0x17);
-            this.label4.TabIndex = 0x13;
+            this.label4.Size = new Size(155, 23);
+            this.label4.TabIndex = 19;
             this.label4.Text = "《法律》同步考点自测题库";
             this.label4.TextAlign = ContentAlignment.MiddleCenter;
             this.label4.Click += new EventHandler(this.label4_Click);
@@ -195,9 +194,9 @@ namespace MelteRo.RalriRel
             this.label5.BackColor = Color.Transparent;
             this.label5.Font = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 134);
             this.label5.ForeColor = Color.White;
-            this.label5.Location = new Point(11, 0x81);
+            this.label5.Location = new Point(11, 129);
             this.label5.Name = "label5";
-            this.label5.Size = new Size(0xd0, 0x17);
+            this.label5.Size = new Size(208, 23);
             this.label5.TabIndex = 20;
             this.label5.Text = "《公共基础知识》同步考点自测题库";
             this.label5.TextAlign = ContentAlignment.MiddleLeft;
@@ -207,10 +206,10 @@ namespace MelteRo.RalriRel
             this.label6.BackColor = Color.Transparent;
             this.label6.Font = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 134);
             this.label6.ForeColor = Color.White;
-            this.label6.Location = new Point(0x1a, 0xdb);
+            this.label6.Location = new Point(26, 219);
             this.label6.Name = "label6";
-            this.label6.Size = new Size(0xb3, 0x17);
-            this.label6.TabIndex = 0x15;
+            this.label6.Size = new Size(179, 23);
+            this.label6.TabIndex = 21;
             this.label6.Text = "《计算机》同步考点自测题库";
             this.label6.TextAlign = ContentAlignment.MiddleCenter;
             this.label6.Click += new EventHandler(this.label6_Click);
@@ -219,10 +218,10 @@ namespace MelteRo.RalriRel
             this.label7.BackColor = Color.Transparent;
             this.label7.Font = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 134);
             this.label7.ForeColor = Color.White;
-            this.label7.Location = new Point(-2, 0x13c);
+            this.label7.Location = new Point(-2, 316);
             this.label7.Name = "label7";
-            this.label7.Size = new Size(0xde, 0x17);
-            this.label7.TabIndex = 0x16;
+            this.label7.Size = new Size(222, 23);
+            this.label7.TabIndex = 22;
             this.label7.Text = "《经济、金融、会计》同步考点自测题库";
             this.label7.TextAlign = ContentAlignment.MiddleCenter;
             this.label7.Click += new EventHandler(this.label7_Click);
@@ -231,7 +230,7 @@ namespace MelteRo.RalriRel
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
             this.BackgroundImage = MelteRo.Properties.Resources.zp;
-            base.ClientSize = new Size(0x2e2, 0x1f3);
+            base.ClientSize = new Size(738, 499);
             base.Controls.Add(this.label7);
             base.Controls.Add(this.label6);
             base.Controls.Add(this.label5);
