@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data.OleDb;
 using System.Drawing;
-using System.IO.Ports;
 using System.Windows.Forms;
 using MelteRo.Properties;
 
@@ -43,7 +42,7 @@ namespace MelteRo
             InitializeComponent();
         }
 
-        public void aa()
+        public void HideForm()
         {
             this.Hide();
         }
